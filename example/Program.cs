@@ -63,9 +63,15 @@ public static class oyun {
 		typeof(islem).GetMethod(metot, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, null);
 	}
 
+	public static string butonlar(islem o) {
+		return string.Join(" ", o.but1.text, o.but2.text, o.but3.text, o.but4.text, o.but5.text);
+	}
+
+	public static string satir(islem o) {
+		return o.sayi1.text + " " + o.operat.text + " " + o.sayi2.text + " = " + o.sonuc.text;
+	}
+
 	static void yaz(islem o) {
-		Console.WriteLine(string.Join(" ", o.but1.text, o.but2.text, o.but3.text, o.but4.text, o.but5.text) + " | "
-			+ o.sayi1.text + " " + o.operat.text + " " + o.sayi2.text + " = " + o.sonuc.text
-			+ " | panel " + panel.transform.position.x.ToString("0.##", CultureInfo.InvariantCulture));
+		Console.WriteLine(butonlar(o) + " | " + satir(o) + " | panel " + panel.transform.position.x.ToString("0.##", CultureInfo.InvariantCulture));
 	}
 }

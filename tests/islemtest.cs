@@ -14,29 +14,21 @@ public class islemtest {
 			Assert.True(oyun.tikla(o, b));
 	}
 
-	static string butonlar(islem o) {
-		return string.Join(" ", o.but1.text, o.but2.text, o.but3.text, o.but4.text, o.but5.text);
-	}
-
-	static string satir(islem o) {
-		return o.sayi1.text + " " + o.operat.text + " " + o.sayi2.text + " = " + o.sonuc.text;
-	}
-
 	[Fact]
 	public void her_sahne_kendi_levelinden_baslar() {
 		islem o = baslat("easy", "levelbul", 0);
-		Assert.Equal("5 200 10 2 4", butonlar(o));
-		Assert.Equal("0 ? 0 = ?", satir(o));
-		Assert.Equal("16 356 11 961 3", butonlar(baslat("medium", "levelbulorta", 1)));
-		Assert.Equal("212 138 79 15 9", butonlar(baslat("hard", "levelbulzor", 2)));
+		Assert.Equal("5 200 10 2 4", oyun.butonlar(o));
+		Assert.Equal("0 ? 0 = ?", oyun.satir(o));
+		Assert.Equal("16 356 11 961 3", oyun.butonlar(baslat("medium", "levelbulorta", 1)));
+		Assert.Equal("212 138 79 15 9", oyun.butonlar(baslat("hard", "levelbulzor", 2)));
 	}
 
 	[Fact]
 	public void islem_sonucu_yuvarlanmis_gosterir() {
 		islem o = baslat("easy", "levelbul", 0);
 		tikla(o, "sayi2but", "sayi4but");
-		Assert.Equal("0 200 10 2 0", butonlar(o));
-		Assert.Equal("4 ? 5 = ?", satir(o));
+		Assert.Equal("0 200 10 2 0", oyun.butonlar(o));
+		Assert.Equal("4 ? 5 = ?", oyun.satir(o));
 		tikla(o, "artif");
 		Assert.Equal("9", o.sonuc.text);
 		tikla(o, "eksif");
@@ -51,27 +43,27 @@ public class islemtest {
 	public void onay_sonucu_ilk_bos_butona_koyar() {
 		islem o = baslat("easy", "levelbul", 0);
 		tikla(o, "sayi2but", "artif", "onaylami");
-		Assert.Equal("5 200 10 2 0", butonlar(o));
-		Assert.Equal("4 + 0 = ?", satir(o));
+		Assert.Equal("5 200 10 2 0", oyun.butonlar(o));
+		Assert.Equal("4 + 0 = ?", oyun.satir(o));
 		tikla(o, "sayi4but", "onaylami");
-		Assert.Equal("9 200 10 2 0", butonlar(o));
-		Assert.Equal("0 ? 0 = ?", satir(o));
+		Assert.Equal("9 200 10 2 0", oyun.butonlar(o));
+		Assert.Equal("0 ? 0 = ?", oyun.satir(o));
 	}
 
 	[Fact]
 	public void geri_al_sayilari_bos_butonlara_koyar() {
 		islem o = baslat("easy", "levelbul", 0);
 		tikla(o, "sayi2but", "sayi4but", "artif", "redim");
-		Assert.Equal("4 200 10 2 5", butonlar(o));
-		Assert.Equal("0 ? 0 = ?", satir(o));
+		Assert.Equal("4 200 10 2 5", oyun.butonlar(o));
+		Assert.Equal("0 ? 0 = ?", oyun.satir(o));
 	}
 
 	[Fact]
 	public void yeniden_baslat_leveli_geri_getirir() {
 		islem o = baslat("easy", "levelbul", 0);
 		tikla(o, "sayi5but", "carpif", "sayi1but", "onaylami", "reloadi");
-		Assert.Equal("5 200 10 2 4", butonlar(o));
-		Assert.Equal("0 ? 0 = ?", satir(o));
+		Assert.Equal("5 200 10 2 4", oyun.butonlar(o));
+		Assert.Equal("0 ? 0 = ?", oyun.satir(o));
 	}
 
 	[Fact]
@@ -79,10 +71,10 @@ public class islemtest {
 		islem o = baslat("easy", "levelbul", 0);
 		tikla(o, "sayi5but", "carpif", "sayi1but", "onaylami", "sayi5but", "boluf", "sayi3but", "onaylami",
 			"sayi5but", "eksif", "sayi2but", "onaylami", "sayi5but", "artif", "sayi4but");
-		Assert.Equal("996 + 5 = 1001", satir(o));
+		Assert.Equal("996 + 5 = 1001", oyun.satir(o));
 		Assert.Equal("kazanma", Application.loadedLevelName);
 		Assert.Equal(1, PlayerPrefs.GetInt("levelbul"));
-		Assert.Equal("2 100 30 9 3", butonlar(oyun.sahne("easy")));
+		Assert.Equal("2 100 30 9 3", oyun.butonlar(oyun.sahne("easy")));
 	}
 
 	[Fact]
