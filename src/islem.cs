@@ -376,14 +376,14 @@ public class islem : MonoBehaviour {
 		
 
 
-		string[] xkk =liste1 [leveli].Split (char.Parse (","));
+		string[] parcalar =liste1 [leveli].Split (char.Parse (","));
 
 
-		but2.text=xkk [1];
-		but3.text=xkk [2];
-		but4.text=xkk [3];
-		but5.text=xkk [4];
-		but1.text =xkk [5];
+		but2.text=parcalar [1];
+		but3.text=parcalar [2];
+		but4.text=parcalar [3];
+		but5.text=parcalar [4];
+		but1.text =parcalar [5];
 	}
 
 	public void  reloadi(){
