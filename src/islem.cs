@@ -376,7 +376,7 @@ public class islem : MonoBehaviour {
 		
 
 
-		string[] parcalar =liste1 [leveli].Split (char.Parse (","));
+		string[] parcalar =liste1 [leveli].Split (',');
 
 
 		but2.text=parcalar [1];
