@@ -426,15 +426,15 @@ public class islem : MonoBehaviour {
 
 	void FixedUpdate(){
 		
-		GameObject dir = GameObject.FindGameObjectWithTag ("kayanpanel");
+		GameObject panel = GameObject.FindGameObjectWithTag ("kayanpanel");
 
 		if (bekler) {
 
-			if(dir.transform.position.x<0)
+			if(panel.transform.position.x<0)
 				bekler=false;
 			
-			if(dir.transform.position.x>0)
-				dir.transform.Translate (10* Time.deltaTime*-1 , 0 ,  0);
+			if(panel.transform.position.x>0)
+				panel.transform.Translate (10* Time.deltaTime*-1 , 0 ,  0);
 			
 
 		}
@@ -442,10 +442,10 @@ public class islem : MonoBehaviour {
 
 		if (nonodinle) {
 
-			if(dir.transform.position.x<6.5)
-				dir.transform.Translate (10* Time.deltaTime ,0 ,  0);
+			if(panel.transform.position.x<6.5)
+				panel.transform.Translate (10* Time.deltaTime ,0 ,  0);
 
-			if(dir.transform.position.x>6.5)
+			if(panel.transform.position.x>6.5)
 				nonodinle=false;
 		}
 			
